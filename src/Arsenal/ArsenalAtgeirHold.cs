@@ -1,0 +1,5 @@
+using UnityEngine;
+
+namespace EliteCreaturesPack.Arsenal;
+
+public class ArsenalAtgeirHold : MonoBehaviour { }

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+namespace EliteCreaturesPack.Crossbow;
+
+public class XbowPlayerRig : MonoBehaviour { }

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+namespace EliteCreaturesPack.Headsman;
+
+public class GreataxeHold : MonoBehaviour { }

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace EliteCreaturesPack.Mimic;
+
+public class MimicDisguise : MonoBehaviour
+{
+    public bool IsDormant;
+}

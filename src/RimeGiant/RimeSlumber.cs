@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace EliteCreaturesPack.RimeGiant;
+
+public class RimeSlumber : MonoBehaviour
+{
+    public bool Asleep;
+}
