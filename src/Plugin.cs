@@ -3,11 +3,13 @@ using HarmonyLib;
 
 namespace EliteCreaturesPack;
 
-[BepInPlugin("elitecreaturespack", "Elite Creatures Pack", "1.0.0")]
+[BepInPlugin(Guid, "Elite Creatures Pack", "1.0.0")]
 public class Plugin : BaseUnityPlugin
 {
+    private const string Guid = "elitecreaturespack";
+
     private void Awake()
     {
-        new Harmony("elitecreaturespack").PatchAll(typeof(Plugin).Assembly);
+        new Harmony(Guid).PatchAll(typeof(Plugin).Assembly);
     }
 }
