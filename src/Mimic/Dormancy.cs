@@ -8,7 +8,7 @@ public static class Dormancy
         // Null or a character without a disguise reports false, so callers need no null check of
         // their own.
         return character != null
-            && character.TryGetComponent<MimicDisguise>(out MimicDisguise disguise)
+            && character.TryGetComponent(out MimicDisguise disguise)
             && disguise.IsDormant;
     }
 }

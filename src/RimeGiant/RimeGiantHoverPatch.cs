@@ -30,7 +30,7 @@ public static class RimeGiantHoverPatch
     {
         // Any character lacking the slumber component, or awake, keeps the text other patches
         // produced; only a sleeping giant gets an empty string.
-        if (character.TryGetComponent<RimeSlumber>(out RimeSlumber slumber) && slumber.Asleep)
+        if (character.TryGetComponent(out RimeSlumber slumber) && slumber.Asleep)
         {
             text = "";
         }

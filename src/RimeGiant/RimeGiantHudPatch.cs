@@ -11,7 +11,7 @@ public static class RimeGiantHudPatch
     {
         // Only a true result is ever changed, so a character that would not show a HUD stays
         // hidden and one without the component keeps the original decision.
-        if (__result && c != null && c.TryGetComponent<RimeSlumber>(out RimeSlumber slumber) && slumber.Asleep)
+        if (__result && c != null && c.TryGetComponent(out RimeSlumber slumber) && slumber.Asleep)
         {
             __result = false;
         }
